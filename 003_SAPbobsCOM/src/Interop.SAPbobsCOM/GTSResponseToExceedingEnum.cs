@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+using SAPbobsCOM;
+
+namespace SAPbobsCOM
+{
+    [Guid("9920EB6E-8E63-4611-B596-4308224BD139")]
+    public enum GTSResponseToExceedingEnum
+    {
+        Block,
+        Split,
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM {
+
+    [TypeLibType(((short)(2)))]
+    [ClassInterface(((short)(0)))]
+    [Guid("8F8C8B80-9FD1-4590-8166-9819FED68053")]
+    [ComImport()]
+    public class PaymentInvoiceEntryClass : IPaymentInvoiceEntry, PaymentInvoiceEntry {
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(2)]
+        public virtual extern string ToXMLString();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(3)]
+        public virtual extern string GetXMLSchema();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[Guid("E0D66EEB-D5C3-4394-8C3C-876C85E7DFFE")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IWebClientLaunchpadParams
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void FromXMLFile([MarshalAs(UnmanagedType.BStr)] [In] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void FromXMLString([MarshalAs(UnmanagedType.BStr)] [In] string bstrXML);
+	}
+}

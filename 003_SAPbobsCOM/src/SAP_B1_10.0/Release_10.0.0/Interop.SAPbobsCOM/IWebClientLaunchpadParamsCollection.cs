@@ -1,0 +1,44 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[Guid("780DDED8-4816-4792-8F94-79C4896C036B")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[DefaultMember("Item")]
+	public interface IWebClientLaunchpadParamsCollection : System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientLaunchpadParams Item([MarshalAs(UnmanagedType.Struct)] [In] object vtIndex);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientLaunchpadParams Add();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[Guid("D173963E-A750-41BD-AF5A-62D5D94AEC18")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[DefaultMember("Item")]
+	public interface IWebClientLaunchpadTiles : System.Collections.IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		new System.Collections.IEnumerator GetEnumerator();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientLaunchpadTile Item([MarshalAs(UnmanagedType.Struct)] [In] object vtIndex);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientLaunchpadTile Add();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		void ToXMLFile([MarshalAs(UnmanagedType.BStr)] [In] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(6)]
+		void Remove([MarshalAs(UnmanagedType.Struct)] [In] object vtIndex);
+	}
+}

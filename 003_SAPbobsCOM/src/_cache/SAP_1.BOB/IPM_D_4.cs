@@ -1,0 +1,44 @@
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("ED62652D-EBC9-4CE8-8312-BA931EC0BB1A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPM_DocAttachement
+    {
+        /// <summary>
+        /// Export the XML contents of the object into a file.
+        /// </summary>
+        /// <param name="bstrFileName">
+        /// The full path of the file that will contain the XML contents of the 
+        /// object.
+        /// </param>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        /// <summary>
+        /// Export the XML contents of the object into a string.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        /// <summary>
+        /// Return the XSD schema of the XML content.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        /// <summary>Load an object from a file.</summary>
+        /// <param name="bstrFileName">
+        /// The full path of the file that contains the XML contents of the object.
+        /// </param>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        /// <summary>Load an object from a string.</summary>
+        /// <param name="bstrXML">
+        /// The string that contains the XML contents of the object.
+        /// </param>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+    }
+}
