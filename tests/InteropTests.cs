@@ -11,6 +11,7 @@ namespace Program.Tests
 	{
 		[Theory]
 		[InlineData("Interop.SAPbouiCOM")]
+		[InlineData("Interop.SAPbobsCOM")]
 		public void EveryComClassIsJoinedToItsInterfaces(string assemblyName)
 		{
 			List<string> faults = new List<string>();
