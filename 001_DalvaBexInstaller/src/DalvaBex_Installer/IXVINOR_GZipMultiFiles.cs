@@ -124,6 +124,11 @@ namespace AddOnInstaller
 			{
 				unchecked
 				{
+					string destRoot = System.IO.Path.GetFullPath(pDestinationPath).TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
+					if (!System.IO.Path.GetFullPath(destRoot + file.FileName).StartsWith(destRoot, StringComparison.OrdinalIgnoreCase))
+					{
+						throw new Exception("Chemin invalide " + file.FileName + " dans l'archive IXVINOR_GZipMultiFiles");
+					}
 					if (file.FileName.Contains("\\"))
 					{
 						string text = pDestinationPath + "\\" + file.FileName.Substring(0, file.FileName.LastIndexOf("\\"));
