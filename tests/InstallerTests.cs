@@ -52,6 +52,15 @@ namespace Program.Tests
 
 			Assert.Equal(1, AddOnInstaller.Program.Main(new[] { gz, Path.Combine(dir, "wrong"), "other" }));
 			Assert.Equal(1, AddOnInstaller.Program.Main(new[] { gz }));
+
+			IXVINOR_GZipMultiFiles.File outside = new IXVINOR_GZipMultiFiles.File();
+			outside.FileName = "..\\outside.txt";
+			outside.Data = text;
+			archive.Files.Add(outside);
+			string outsideGz = Path.Combine(dir, "outside.gz");
+			archive.WriteToGz(outsideGz);
+			Assert.Equal(1, AddOnInstaller.Program.Main(new[] { outsideGz, folder }));
+			Assert.False(File.Exists(Path.Combine(dir, "outside.txt")));
 		}
 
 		[Fact]
