@@ -16,10 +16,9 @@ namespace AddOnInstaller
 				{
 					System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
 					byte[] bytes = System.Text.Encoding.Default.GetBytes(pStr);
-					byte[] array = mD5CryptoServiceProvider.ComputeHash(bytes);
+					byte[] hash = mD5CryptoServiceProvider.ComputeHash(bytes);
 					mD5CryptoServiceProvider.Clear();
-					byte[] array2 = array;
-					foreach (byte value in array2)
+					foreach (byte value in hash)
 					{
 						if (value > 15)
 						{
@@ -35,10 +34,10 @@ namespace AddOnInstaller
 				}
 				else
 				{
-					byte[] bytes2 = System.Text.Encoding.UTF8.GetBytes(pStr);
-					byte[] inArray = mD5CryptoServiceProvider.ComputeHash(bytes2);
+					byte[] bytes = System.Text.Encoding.UTF8.GetBytes(pStr);
+					byte[] hash = mD5CryptoServiceProvider.ComputeHash(bytes);
 					mD5CryptoServiceProvider.Clear();
-					text = Convert.ToBase64String(inArray);
+					text = Convert.ToBase64String(hash);
 				}
 				return text;
 			}
@@ -56,15 +55,15 @@ namespace AddOnInstaller
 		{
 			System.IO.Compression.GZipStream gZipStream = null;
 			System.IO.FileStream fileStream = null;
-			System.IO.FileStream fileStream2 = null;
+			System.IO.FileStream outputStream = null;
 			unchecked
 			{
 				fileStream = new System.IO.FileStream(NomFichierACompresser, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-				byte[] array = new byte[Convert.ToInt32(fileStream.Length)];
-				fileStream.Read(array, 0, array.Length);
-				fileStream2 = new System.IO.FileStream(NomFichierCompresse, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Read);
-				gZipStream = new System.IO.Compression.GZipStream(fileStream2, System.IO.Compression.CompressionMode.Compress);
-				gZipStream.Write(array, 0, array.Length);
+				byte[] data = new byte[Convert.ToInt32(fileStream.Length)];
+				fileStream.Read(data, 0, data.Length);
+				outputStream = new System.IO.FileStream(NomFichierCompresse, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Read);
+				gZipStream = new System.IO.Compression.GZipStream(outputStream, System.IO.Compression.CompressionMode.Compress);
+				gZipStream.Write(data, 0, data.Length);
 				if (fileStream != null)
 				{
 					fileStream.Close();
@@ -73,9 +72,9 @@ namespace AddOnInstaller
 				{
 					gZipStream.Close();
 				}
-				if (fileStream2 != null)
+				if (outputStream != null)
 				{
-					fileStream2.Close();
+					outputStream.Close();
 				}
 			}
 		}
@@ -92,7 +91,7 @@ namespace AddOnInstaller
 		{
 			System.IO.Compression.GZipStream gZipStream = null;
 			System.IO.FileStream fileStream = null;
-			System.IO.FileStream fileStream2 = null;
+			System.IO.FileStream outputStream = null;
 			unchecked
 			{
 				fileStream = new System.IO.FileStream(sArchiveFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
@@ -100,8 +99,8 @@ namespace AddOnInstaller
 				System.IO.FileInfo fileInfo = new System.IO.FileInfo(sArchiveFile);
 				byte[] buffer = new byte[checked(Convert.ToInt32(fileInfo.Length) * 20 + 1)];
 				int count = ReadAllBytesFromStream(gZipStream, ref buffer);
-				fileStream2 = new System.IO.FileStream(sDecompressedFile, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Read);
-				fileStream2.Write(buffer, 0, count);
+				outputStream = new System.IO.FileStream(sDecompressedFile, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Read);
+				outputStream.Write(buffer, 0, count);
 				if (fileStream != null)
 				{
 					fileStream.Close();
@@ -110,9 +109,9 @@ namespace AddOnInstaller
 				{
 					gZipStream.Close();
 				}
-				if (fileStream2 != null)
+				if (outputStream != null)
 				{
-					fileStream2.Close();
+					outputStream.Close();
 				}
 			}
 		}
@@ -131,14 +130,14 @@ namespace AddOnInstaller
 			unchecked
 			{
 				System.Text.Encoding encoding = System.Text.Encoding.GetEncoding("ISO-8859-1");
-				byte[] array = pBytes;
+				byte[] data = pBytes;
 				System.IO.Compression.GZipStream gZipStream = null;
 				if (Operators.CompareString(EncryptPassword, "", false) == 0)
 				{
 					System.IO.FileStream fileStream = null;
 					fileStream = new System.IO.FileStream(pDestinationFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Read);
 					gZipStream = new System.IO.Compression.GZipStream(fileStream, System.IO.Compression.CompressionMode.Compress);
-					gZipStream.Write(array, 0, array.Length);
+					gZipStream.Write(data, 0, data.Length);
 					if (gZipStream != null)
 					{
 						gZipStream.Close();
@@ -149,9 +148,9 @@ namespace AddOnInstaller
 					}
 					return;
 				}
-				string s = MD5("¨$" + EncryptPassword + "¤ ");
-				byte[] array2;
-				byte[] array3 = new byte[8]
+				string keyText = MD5("¨$" + EncryptPassword + "¤ ");
+				byte[] key;
+				byte[] iv = new byte[8]
 				{
 					4,
 					8,
@@ -164,19 +163,19 @@ namespace AddOnInstaller
 				};
 				System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 				gZipStream = new System.IO.Compression.GZipStream(memoryStream, System.IO.Compression.CompressionMode.Compress);
-				gZipStream.Write(array, 0, array.Length);
+				gZipStream.Write(data, 0, data.Length);
 				gZipStream.Flush();
 				gZipStream.Close();
-				array = memoryStream.ToArray();
+				data = memoryStream.ToArray();
 				unchecked
 				{
-					array2 = encoding.GetBytes(s);
-					System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateEncryptor(array2, array3);
-					System.IO.FileStream fileStream2 = new System.IO.FileStream(pDestinationFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Read);
-					System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(fileStream2, transform, System.Security.Cryptography.CryptoStreamMode.Write);
-					cryptoStream.Write(array, 0, array.Length);
+					key = encoding.GetBytes(keyText);
+					System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateEncryptor(key, iv);
+					System.IO.FileStream outputStream = new System.IO.FileStream(pDestinationFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Read);
+					System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(outputStream, transform, System.Security.Cryptography.CryptoStreamMode.Write);
+					cryptoStream.Write(data, 0, data.Length);
 					cryptoStream.FlushFinalBlock();
-					fileStream2.Close();
+					outputStream.Close();
 					cryptoStream.Close();
 					memoryStream.Close();
 				}
@@ -212,9 +211,9 @@ namespace AddOnInstaller
 					}
 					else
 					{
-						string s = MD5("¨$" + DecryptPassword + "¤ ");
-						byte[] array3;
-						byte[] array2 = new byte[8]
+						string keyText = MD5("¨$" + DecryptPassword + "¤ ");
+						byte[] key;
+						byte[] iv = new byte[8]
 						{
 							4,
 							8,
@@ -225,23 +224,23 @@ namespace AddOnInstaller
 							99,
 							28
 						};
-						array3 = encoding.GetBytes(s);
+						key = encoding.GetBytes(keyText);
 						fileStream = new System.IO.FileStream(pSourceFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-						byte[] array4 = new byte[checked((int)fileStream.Length + 1)];
-						fileStream.Read(array4, 0, checked((int)fileStream.Length));
+						byte[] data = new byte[checked((int)fileStream.Length + 1)];
+						fileStream.Read(data, 0, checked((int)fileStream.Length));
 						unchecked
 						{
-							System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateDecryptor(array3, array2);
+							System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateDecryptor(key, iv);
 							System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 							System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(memoryStream, transform, System.Security.Cryptography.CryptoStreamMode.Write);
 							checked
 							{
-								cryptoStream.Write(array4, 0, array4.Length - 1);
+								cryptoStream.Write(data, 0, data.Length - 1);
 								cryptoStream.FlushFinalBlock();
 								memoryStream.Position = 0L;
 								gZipStream = new System.IO.Compression.GZipStream(memoryStream, System.IO.Compression.CompressionMode.Decompress);
-								array4 = new byte[unchecked(1 + 1)];
-								ReadAllBytesFromStream(gZipStream, ref array4);
+								data = new byte[2];
+								ReadAllBytesFromStream(gZipStream, ref data);
 								cryptoStream.Close();
 								gZipStream.Close();
 								if (fileStream != null)
@@ -249,7 +248,7 @@ namespace AddOnInstaller
 									fileStream.Close();
 								}
 							}
-							result = array4;
+							result = data;
 						}
 					}
 				}
@@ -280,40 +279,33 @@ namespace AddOnInstaller
 
 		internal static int ReadAllBytesFromStream(System.IO.Compression.GZipStream stream, ref byte[] buffer)
 		{
-			int num = 0;
-			int num2 = 0;
+			int offset = 0;
+			int total = 0;
 			unchecked
 			{
-				int num4;
 				if (buffer.Length < 4096)
 				{
 					Array.Resize(ref buffer, 4096);
 				}
 				for (; ; )
 				{
-					int num3 = stream.Read(buffer, num, 4096);
-					if (num3 == 0)
+					int count = stream.Read(buffer, offset, 4096);
+					if (count == 0)
 					{
 						break;
 					}
 					checked
 					{
-						num += num3;
-						num2 += num3;
-						if (buffer.Length < num + 4096)
+						offset += count;
+						total += count;
+						if (buffer.Length < offset + 4096)
 						{
 							Array.Resize(ref buffer, 2 * buffer.Length);
 						}
 					}
 				}
-				num4 = num2;
-				int newSize;
-				checked
-				{
-					newSize = num4 + 1 - 1;
-				}
-				Array.Resize(ref buffer, newSize);
-				return num4;
+				Array.Resize(ref buffer, total);
+				return total;
 			}
 		}
 	}
