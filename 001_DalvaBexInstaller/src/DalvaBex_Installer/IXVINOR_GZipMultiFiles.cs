@@ -28,8 +28,7 @@ namespace AddOnInstaller
 					}
 					else
 					{
-						Type type = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
-						result = type;
+						result = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
 					}
 					return result;
 				}
@@ -53,29 +52,29 @@ namespace AddOnInstaller
 		{
 			unchecked
 			{
-				string text;
-				string str;
+				string storedName;
+				string fullPath;
 				if (pFileName.StartsWith(BasePath))
 				{
-					text = pFileName.Substring(BasePath.Length);
-					str = pFileName;
+					storedName = pFileName.Substring(BasePath.Length);
+					fullPath = pFileName;
 				}
 				else
 				{
-					text = pFileName;
-					str = BasePath + pFileName;
+					storedName = pFileName;
+					fullPath = BasePath + pFileName;
 				}
 				int i;
-				for (i = 1; i < Files.Count && Operators.CompareString(((File)Files[i]).FileName, text, false) != 0; i = checked(i + 1))
+				for (i = 1; i < Files.Count && Operators.CompareString(((File)Files[i]).FileName, storedName, false) != 0; i = checked(i + 1))
 				{
 				}
-				if (i <= Files.Count && Operators.CompareString(((File)Files[i]).FileName, text, false) == 0)
+				if (i <= Files.Count && Operators.CompareString(((File)Files[i]).FileName, storedName, false) == 0)
 				{
 					return;
 				}
 				File file = new File();
-				file.FileName = text;
-				System.IO.FileStream fileStream = new System.IO.FileStream(str, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+				file.FileName = storedName;
+				System.IO.FileStream fileStream = new System.IO.FileStream(fullPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
 				file.Data = new byte[checked((int)fileStream.Length)];
 				fileStream.Read(file.Data, 0, checked((int)fileStream.Length));
 				fileStream.Close();
@@ -85,23 +84,23 @@ namespace AddOnInstaller
 
 		public void ExportFile(string pFileName, string pDestination)
 		{
-			string text;
+			string storedName;
 			if (pFileName.StartsWith(BasePath))
 			{
-				text = pFileName.Substring(BasePath.Length);
+				storedName = pFileName.Substring(BasePath.Length);
 			}
 			else
 			{
-				text = pFileName;
+				storedName = pFileName;
 			}
 			int i;
 			unchecked
 			{
-				for (i = 1; i < Files.Count && Operators.CompareString(((File)Files[i]).FileName, text, false) != 0; i = checked(i + 1))
+				for (i = 1; i < Files.Count && Operators.CompareString(((File)Files[i]).FileName, storedName, false) != 0; i = checked(i + 1))
 				{
 				}
 			}
-			if (Operators.CompareString(((File)Files[i]).FileName, text, false) == 0)
+			if (Operators.CompareString(((File)Files[i]).FileName, storedName, false) == 0)
 			{
 				System.IO.FileStream fileStream = new System.IO.FileStream(pDestination, System.IO.FileMode.Create);
 				unchecked
@@ -131,10 +130,10 @@ namespace AddOnInstaller
 					}
 					if (file.FileName.Contains("\\"))
 					{
-						string text = pDestinationPath + "\\" + file.FileName.Substring(0, file.FileName.LastIndexOf("\\"));
-						if (!global::AddOnInstaller.My.MyProject.Computer.FileSystem.DirectoryExists(text))
+						string folder = pDestinationPath + "\\" + file.FileName.Substring(0, file.FileName.LastIndexOf("\\"));
+						if (!global::AddOnInstaller.My.MyProject.Computer.FileSystem.DirectoryExists(folder))
 						{
-							global::AddOnInstaller.My.MyProject.Computer.FileSystem.CreateDirectory(text);
+							global::AddOnInstaller.My.MyProject.Computer.FileSystem.CreateDirectory(folder);
 						}
 					}
 					System.IO.FileStream fileStream = new System.IO.FileStream(pDestinationPath + "\\" + file.FileName, System.IO.FileMode.Create);
@@ -151,18 +150,18 @@ namespace AddOnInstaller
 			{
 				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 				binaryFormatter.Serialize(memoryStream, Files);
-				byte[] array = (byte[])memoryStream.GetBuffer();
-				System.IO.MemoryStream memoryStream2 = new System.IO.MemoryStream();
-				System.IO.Compression.GZipStream gZipStream = new System.IO.Compression.GZipStream(memoryStream2, System.IO.Compression.CompressionMode.Compress);
-				gZipStream.Write(array, 0, array.Length);
+				byte[] data = memoryStream.GetBuffer();
+				System.IO.MemoryStream compressedStream = new System.IO.MemoryStream();
+				System.IO.Compression.GZipStream gZipStream = new System.IO.Compression.GZipStream(compressedStream, System.IO.Compression.CompressionMode.Compress);
+				gZipStream.Write(data, 0, data.Length);
 				gZipStream.Flush();
 				gZipStream.Close();
-				array = memoryStream2.ToArray();
+				data = compressedStream.ToArray();
 				byte[] key;
 				if (Operators.CompareString(EncryptPassword, "", false) != 0)
 				{
-					string s = IXVINOR_GZip.MD5("¨$" + EncryptPassword + "¤ ");
-					byte[] array2 = new byte[8]
+					string keyText = IXVINOR_GZip.MD5("¨$" + EncryptPassword + "¤ ");
+					byte[] iv = new byte[8]
 					{
 					4,
 					8,
@@ -173,24 +172,24 @@ namespace AddOnInstaller
 					99,
 					28
 					};
-					key = new System.Text.UTF8Encoding().GetBytes(s);
-					System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateEncryptor(key, array2);
+					key = new System.Text.UTF8Encoding().GetBytes(keyText);
+					System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateEncryptor(key, iv);
 					System.IO.FileStream fileStream = new System.IO.FileStream(pGzFileName, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.Read);
 					System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(fileStream, transform, System.Security.Cryptography.CryptoStreamMode.Write);
-					cryptoStream.Write(array, 0, array.Length);
+					cryptoStream.Write(data, 0, data.Length);
 					cryptoStream.FlushFinalBlock();
 					fileStream.Close();
 					cryptoStream.Close();
-					memoryStream2.Close();
+					compressedStream.Close();
 				}
 				else
 				{
-					System.IO.FileStream fileStream2 = new System.IO.FileStream(pGzFileName, System.IO.FileMode.Create);
+					System.IO.FileStream fileStream = new System.IO.FileStream(pGzFileName, System.IO.FileMode.Create);
 					unchecked
 					{
-						fileStream2.Write(array, 0, array.Length);
+						fileStream.Write(data, 0, data.Length);
 					}
-					fileStream2.Close();
+					fileStream.Close();
 				}
 			}
 		}
@@ -202,13 +201,13 @@ namespace AddOnInstaller
 			System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
 			unchecked
 			{
-				byte[] array;
-				long num;
+				byte[] data;
+				long length;
 				if (Operators.CompareString(DecryptPassword, "", false) != 0)
 				{
-					string s = IXVINOR_GZip.MD5("¨$" + DecryptPassword + "¤ ");
-					byte[] array2;
-					byte[] array3 = new byte[8]
+					string keyText = IXVINOR_GZip.MD5("¨$" + DecryptPassword + "¤ ");
+					byte[] key;
+					byte[] iv = new byte[8]
 					{
 					4,
 					8,
@@ -219,21 +218,20 @@ namespace AddOnInstaller
 					99,
 					28
 					};
-					System.Text.UTF8Encoding utf8Encoding = new System.Text.UTF8Encoding();
-					array = new byte[checked((int)fileStream.Length + 1)];
-					fileStream.Read(array, 0, checked((int)fileStream.Length));
-					array2 = utf8Encoding.GetBytes(s);
-					System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateDecryptor(array2, array3);
-					System.IO.MemoryStream memoryStream2 = new System.IO.MemoryStream();
-					System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(memoryStream2, transform, System.Security.Cryptography.CryptoStreamMode.Write);
+					data = new byte[checked((int)fileStream.Length + 1)];
+					fileStream.Read(data, 0, checked((int)fileStream.Length));
+					key = new System.Text.UTF8Encoding().GetBytes(keyText);
+					System.Security.Cryptography.ICryptoTransform transform = new System.Security.Cryptography.TripleDESCryptoServiceProvider().CreateDecryptor(key, iv);
+					System.IO.MemoryStream decryptedStream = new System.IO.MemoryStream();
+					System.Security.Cryptography.CryptoStream cryptoStream = new System.Security.Cryptography.CryptoStream(decryptedStream, transform, System.Security.Cryptography.CryptoStreamMode.Write);
 					checked
 					{
-						cryptoStream.Write(array, 0, array.Length - 1);
+						cryptoStream.Write(data, 0, data.Length - 1);
 						cryptoStream.FlushFinalBlock();
-						memoryStream2.Position = 0L;
-						gZipStream = new System.IO.Compression.GZipStream(memoryStream2, System.IO.Compression.CompressionMode.Decompress);
-						array = new byte[array.Length * 20 + 1];
-						num = IXVINOR_GZip.ReadAllBytesFromStream(gZipStream, ref array);
+						decryptedStream.Position = 0L;
+						gZipStream = new System.IO.Compression.GZipStream(decryptedStream, System.IO.Compression.CompressionMode.Decompress);
+						data = new byte[data.Length * 20 + 1];
+						length = IXVINOR_GZip.ReadAllBytesFromStream(gZipStream, ref data);
 						cryptoStream.Close();
 						gZipStream.Close();
 					}
@@ -241,12 +239,12 @@ namespace AddOnInstaller
 				else
 				{
 					gZipStream = new System.IO.Compression.GZipStream(fileStream, System.IO.Compression.CompressionMode.Decompress);
-					array = new byte[checked((int)(fileStream.Length * 20) + 1)];
-					num = IXVINOR_GZip.ReadAllBytesFromStream(gZipStream, ref array);
+					data = new byte[checked((int)(fileStream.Length * 20) + 1)];
+					length = IXVINOR_GZip.ReadAllBytesFromStream(gZipStream, ref data);
 					gZipStream.Close();
 				}
 				fileStream.Close();
-				memoryStream.Write(array, 0, checked((int)num));
+				memoryStream.Write(data, 0, checked((int)length));
 				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 				binaryFormatter.Binder = new DeserialiseBinderAssemblyInvariant();
 				memoryStream.Position = 0L;
