@@ -17,6 +17,10 @@ namespace AddOnInstaller
 
 		public sealed class DeserialiseBinderAssemblyInvariant : System.Runtime.Serialization.SerializationBinder
 		{
+			private static System.Collections.Generic.List<Type> archiveTypes;
+
+			private System.Collections.Generic.List<Type> writtenTypes;
+
 			public override Type BindToType(string assemblyName, string typeName)
 			{
 				Type result = null;
@@ -29,9 +33,39 @@ namespace AddOnInstaller
 					else
 					{
 						result = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+						if (!ArchiveTypes().Contains(result))
+						{
+							throw new System.Runtime.Serialization.SerializationException("Type " + typeName + " non autorisé dans l'archive IXVINOR_GZipMultiFiles");
+						}
 					}
 					return result;
 				}
+			}
+
+			public override void BindToName(Type serializedType, out string assemblyName, out string typeName)
+			{
+				writtenTypes?.Add(serializedType);
+				assemblyName = null;
+				typeName = null;
+			}
+
+			/// <summary>
+			///     The types that WriteToGz writes a Collection of File with: the only ones that an archive is read with
+			/// </summary>
+			private static System.Collections.Generic.List<Type> ArchiveTypes()
+			{
+				if (archiveTypes == null)
+				{
+					Microsoft.VisualBasic.Collection files = new Microsoft.VisualBasic.Collection();
+					files.Add(new File());
+					DeserialiseBinderAssemblyInvariant binder = new DeserialiseBinderAssemblyInvariant();
+					binder.writtenTypes = new System.Collections.Generic.List<Type>();
+					System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+					binaryFormatter.Binder = binder;
+					binaryFormatter.Serialize(System.IO.Stream.Null, files);
+					archiveTypes = binder.writtenTypes;
+				}
+				return archiveTypes;
 			}
 		}
 

@@ -83,6 +83,10 @@ namespace Program.Tests
 			read.ExportFile("second.bin", exported);
 			Assert.Equal(data, File.ReadAllBytes(exported));
 			Assert.Throws<Exception>(() => read.ExportFile("third.bin", exported));
+
+			archive.Files.Add(new Version(1, 2));
+			archive.WriteToGz(gz);
+			Assert.Throws<System.Runtime.Serialization.SerializationException>(() => read.ReadFromGz(gz));
 		}
 
 		[Theory]
